@@ -13,8 +13,6 @@ public class mainMenuScript : MonoBehaviour
     public void Update()
     {
         RaycastHit hit;
-        // Zeroed so an earlier touch's hit is never reused if the raycast misses.
-        hit = new RaycastHit();
 
         for (int i = 0; i < Input.touchCount; i++)
         {
